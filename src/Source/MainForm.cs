@@ -622,22 +622,22 @@ namespace USBrelayTest
 
             byte data = packet[8];
 
-            if ((byte)(data & 0x01) == 0x01 ){ Relay_1_LED_checkbox.Checked = true; }
+            if ((data & 0x01) == 0x01 ){ Relay_1_LED_checkbox.Checked = true; }
             else { Relay_1_LED_checkbox.Checked = false; }
 
-            if ((byte)(data & 0x02) == 0x02) { Relay_2_LED_checkbox.Checked = true; }
+            if ((data & 0x02) == 0x02) { Relay_2_LED_checkbox.Checked = true; }
             else { Relay_2_LED_checkbox.Checked = false; }
 
-            if ((byte)(data & 0x04) == 0x04) { Relay_3_LED_checkbox.Checked = true; }
+            if ((data & 0x04) == 0x04) { Relay_3_LED_checkbox.Checked = true; }
             else { Relay_3_LED_checkbox.Checked = false; }
 
-            if ((byte)(data & 0x08) == 0x08) { Relay_4_LED_checkbox.Checked = true; }
+            if ((data & 0x08) == 0x08) { Relay_4_LED_checkbox.Checked = true; }
             else { Relay_4_LED_checkbox.Checked = false; }
 
-            if ((byte)(data & 0x10) == 0x10) { Relay_5_LED_checkbox.Checked = true; }
+            if ((data & 0x10) == 0x10) { Relay_5_LED_checkbox.Checked = true; }
             else { Relay_5_LED_checkbox.Checked = false; }
 
-            if ((byte)(data & 0x20) == 0x20) { heartbeatLED_checkbox.Checked = true; }
+            if ((data & 0x20) == 0x20) { heartbeatLED_checkbox.Checked = true; }
             else { heartbeatLED_checkbox.Checked = false; }
 
             fw_oct1_label.Text = Convert.ToChar(packet[9]).ToString();
